@@ -1,0 +1,4 @@
+#:project src/ValheimMod.csproj
+#:property PublishAot=false
+new ValheimMod.ValheimMod();
+new Skills().OnDeath();
